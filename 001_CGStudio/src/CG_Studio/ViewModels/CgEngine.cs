@@ -1,0 +1,32 @@
+using MControls;
+using MPLATFORMLib;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace CG_Studio.ViewModels
+{
+    public class CgEngine
+    {
+        public static List<string> GetVideoFormats(IMFormat mainObject)
+        {
+            List<string> formats = new List<string>();
+            int formatSet;
+
+            mainObject.FormatVideoGetCount(eMFormatType.eMFT_Convert, out formatSet);
+
+            if (formatSet > 0)
+            {
+                for (var i = 0; i < formatSet; i++)
+                {
+                    M_VID_PROPS videoProps;
+                    string discription;
+                    mainObject.FormatVideoGetByIndex(eMFormatType.eMFT_Convert, i, out videoProps, out discription);
+                    if (!videoProps.eVideoFormat.ToString().ToLower().Contains("custom"))
+                        formats.Add(videoProps.eVideoFormat.ToString());
+                }
+            }
+            return formats;
+        }
+    }
+}
