@@ -3,6 +3,20 @@ namespace MGPLAYOUTLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("83D38450-451C-4888-A3FC-2DCD544000CE"), CoClass(typeof(CoMGFileSourceClass))]
+    public interface CoMGFileSource : IMGFileSource, IMGEvents_Event
+    {
+    }
+
+    [ComImport, Guid("83D38480-451C-4888-A3FC-2DCD544000CE"), CoClass(typeof(CoMGPlayerClass))]
+    public interface CoMGPlayer : IMGPlayer
+    {
+    }
+
+    public interface CoMGPlayout : IMGPlayout, IMGPlayoutEvents_Event
+    {
+    }
+
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("4D4C7990-473F-4AD5-A5C2-428FE0C8E03E")]
     public interface IMGAudio
     {
@@ -62,6 +76,10 @@ namespace MGPLAYOUTLib
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
         void OnEvent([In] int lEventCode, [In] int lParam1, [In] int lParam2, [In] int lExtParam);
+    }
+
+    public interface IMGEvents_Event
+    {
     }
 
     [ComVisible(false)]
@@ -262,5 +280,21 @@ namespace MGPLAYOUTLib
         void InitPlayerFull([MarshalAs(UnmanagedType.BStr)] string _bsFileName, int _bWithReversePlayback, int _hWndPreview, ref MG_VID_PROPS _pVidProps, ref MG_AUD_PROPS _pAudProps, ref MG_VID_PROPS _pVidPropsOverride);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Reinitialize();
+    }
+
+    public interface IMGPlayout
+    {
+    }
+
+    public interface IMGPlayoutAutomation
+    {
+    }
+
+    public interface IMGPlayoutCallback
+    {
+    }
+
+    public interface IMGPlayoutEvents_Event
+    {
     }
 }
