@@ -4,6 +4,42 @@ using System.Runtime.InteropServices;
 
 namespace MPLATFORMLib;
 
+public interface IMAttributes
+{
+}
+
+public interface IMBreaks
+{
+}
+
+public interface IMCallback
+{
+}
+
+public interface IMConfig
+{
+}
+
+public interface IMDeckControl
+{
+}
+
+public interface IMDevice
+{
+}
+
+public interface IMFactory
+{
+}
+
+public interface IMFrame
+{
+}
+
+public interface IMFrames
+{
+}
+
 [ComImport]
 [Guid("4F366172-473F-4AD5-A5C2-428FE0C8E03E")]
 [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -153,6 +189,12 @@ public interface IMNode : IMAttributes
 }
 
 [ComImport]
+[Guid("4F366002-473F-4AD5-A5C2-428FE0C8E03E")]
+public interface MNode : IMNode
+{
+}
+
+[ComImport]
 [Guid("4F366100-473F-4AD5-A5C2-428FE0C8E03E")]
 [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IMObject
@@ -193,4 +235,24 @@ public interface IMPersist
     void PersistSaveToString([In][MarshalAs(UnmanagedType.BStr)] string _bsObject, [Out][MarshalAs(UnmanagedType.BStr)] out string _pbsXMLDesc, [In][MarshalAs(UnmanagedType.BStr)] string _bsSaveParam);
     [MethodImpl(MethodImplOptions.InternalCall)]
     void PersistLoad([In][MarshalAs(UnmanagedType.BStr)] string _bsObject, [In][MarshalAs(UnmanagedType.BStr)] string _bsXMLDescOrFile, [In][MarshalAs(UnmanagedType.BStr)] string _bsLoadParam);
+}
+
+public interface IMPlaylist
+{
+}
+
+public interface IMReceiver
+{
+}
+
+public interface IMScheduler
+{
+}
+
+public interface IMSenders
+{
+}
+
+public interface IMWriter
+{
 }

@@ -3,45 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace MPLATFORMLib
 {
-	[Guid("323ba13d-9e55-4237-9faf-ea2e72e7e4c5")]
-	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
-	[ComImport]
-	public interface IMObject
-	{
-		[DispId(1)]
-		void ObjectNameSet([In][MarshalAs(UnmanagedType.BStr)] string _bsName);
-
-		[DispId(2)]
-		void ObjectNameGet([MarshalAs(UnmanagedType.BStr)] out string _pbsName);
-
-		[DispId(3)]
-		void ObjectStart([In][MarshalAs(UnmanagedType.IUnknown)] object _pSource);
-
-		[DispId(4)]
-		void ObjectClose();
-
-		[DispId(5)]
-		void ObjectStateGet(out eMState _peState);
-
-		[DispId(6)]
-		void ObjectCallbackSet([In][MarshalAs(UnmanagedType.Interface)] IMCallback _pCallback, [In] long _llCallbackUserData);
-
-		[DispId(7)]
-		void ObjectCallbackSetFunc([In] long _lpPFOnEvent, [In] long _lpPFOnFrame, [In] long _llCallbackUserData);
-
-		[DispId(8)]
-		void ObjectCommandExecute([In][MarshalAs(UnmanagedType.BStr)] string _bsCommand, [In][MarshalAs(UnmanagedType.BStr)] string _bsParam, [In][MarshalAs(UnmanagedType.IUnknown)] object _pParamUnk, [MarshalAs(UnmanagedType.BStr)] out string _pbsReturn);
-
-		[DispId(9)]
-		void ObjectVirtualSourceCreate([In] int _bCreate, [In][MarshalAs(UnmanagedType.BStr)] string _bsName, [In][MarshalAs(UnmanagedType.BStr)] string _bsParam);
-
-		[DispId(10)]
-		void ObjectFrameGet([MarshalAs(UnmanagedType.Interface)] out MFrame _ppFrame, [In][MarshalAs(UnmanagedType.BStr)] string _bsParam);
-
-		[DispId(11)]
-		void ObjectGetInternal([In][MarshalAs(UnmanagedType.BStr)] string _bsType, [MarshalAs(UnmanagedType.IUnknown)] out object _ppObject);
-	}
-
 	[Guid("2d6415be-c292-4553-8aa2-5714fe3d1fbf")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
@@ -49,50 +10,16 @@ namespace MPLATFORMLib
 	{
 	}
 
-	public enum eMState
+	public interface IMEvents_Event
 	{
-		eMStateStopped,
-		eMStatePlaying,
-		eMStatePaused
 	}
 
-	public enum eMFormatType
+	public interface IMEventsEvent_Event
 	{
-		eMFormatTypeDefault,
-		eMFormatTypeDest
 	}
 
-	[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 0)]
-	public struct M_VID_PROPS
+	public interface IMEventsFrame_Event
 	{
-		public int lWidth;
-		public int lHeight;
-		public int bInterlaced;
-		public double dblPAR;
-		public double dblFrameRate;
-		public double dblPixelAspect;
-		public int nBits;
-		public int bUpsidedown;
-		public int lRowBytes;
-		public int lBufferSize;
-		public int lBufferSizeUsed;
-		public int nCompression;
-	}
-
-	[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 0)]
-	public struct M_AUD_PROPS
-	{
-		public int lSampleRate;
-		public int lSampleCount;
-		public int lChannels;
-		public int lBits;
-		public int lBufLength;
-		public int bSigned;
-		public int bUnsigned;
-		public int lBlockAlign;
-		public int bBigEndian;
-		public int lBitsPerSecond;
-		public int lCompression;
 	}
 
 	[Guid("b5c49898-08ea-459e-815f-b9b1cdf48a0d")]
@@ -281,7 +208,7 @@ namespace MPLATFORMLib
 	[Guid("cb663339-6428-11d4-902a-00c04f8eeef8")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
-	public interface IMAVInOutFile
+	public interface IMFile
 	{
 		[DispId(1)]
 		void FileNameSet([In][MarshalAs(UnmanagedType.BStr)] string _bsFile, [In][MarshalAs(UnmanagedType.BStr)] string _bsParam);
@@ -321,17 +248,21 @@ namespace MPLATFORMLib
 
 		[DispId(13)]
 		void FileFrameGet([In] double _dblPos, [In] double _dblPreroll, [MarshalAs(UnmanagedType.Interface)] out MFrame _ppFrame);
-	}
 
-	[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 0)]
-	public struct M_TIMECODE
-	{
-		public int lTimeCodeMode;
-		public int lHour;
-		public int lMin;
-		public int lSec;
-		public int lFrame;
-		public int bDropFrame;
+		[DispId(14)]
+		void FileInOutSetTC([In] ref M_TIMECODE _pTCIn, [In] ref M_TIMECODE _pTCOut);
+
+		[DispId(15)]
+		void FileInOutGetTC(out M_TIMECODE _pTCIn, out M_TIMECODE _pTCOut, out int _pbOutSpecified);
+
+		[DispId(16)]
+		void FilePosSetTC([In] ref M_TIMECODE _pTC);
+
+		[DispId(17)]
+		void FilePosGetTC(out M_TIMECODE _pTC);
+
+		[DispId(18)]
+		void FileFrameGetByTC([In] ref M_TIMECODE _pTC, [MarshalAs(UnmanagedType.Interface)] out MFrame _ppFrame);
 	}
 
 	[Guid("ad5d1284-8e00-4366-9894-8f0b232bea5a")]
@@ -391,16 +322,6 @@ namespace MPLATFORMLib
 		void PropsOptionGet([In][MarshalAs(UnmanagedType.BStr)] string _bsPropName, out int _pnOptionIdx, [MarshalAs(UnmanagedType.BStr)] out string _pbsOptionValue, [MarshalAs(UnmanagedType.BStr)] out string _pbsHelp);
 	}
 
-	public enum eMInfoType
-	{
-		eMInfoTypeDescription,
-		eMInfoTypeShortDescription,
-		eMInfoTypeHelpTopic,
-		eMInfoTypeCaption,
-		eMInfoTypePluginId,
-		eMInfoTypeThumbImage
-	}
-
 	[Guid("af342341-81eb-11d4-a360-0090275603e2")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
@@ -429,13 +350,6 @@ namespace MPLATFORMLib
 
 		[DispId(8)]
 		void PreviewIsEnabled([In][MarshalAs(UnmanagedType.BStr)] string _bsChannelID, out int _pbEnabledAudio, out int _pbEnabledVideo);
-	}
-
-	public enum eMCursorType
-	{
-		eMCursorTypeAuto,
-		eMCursorTypePointer_Arrow,
-		eMCursorTypePointer_Hand
 	}
 
 	[Guid("908ddc74-d223-47c8-aefb-459e233a6f7f")]
@@ -472,21 +386,6 @@ namespace MPLATFORMLib
 
 		[DispId(7)]
 		void PluginsReorder([In][MarshalAs(UnmanagedType.IUnknown)] object _pPlugin, [In] int _nOrderChange);
-	}
-
-	[Guid("64268dd6-b603-11d4-8ac9-00c04f719730")]
-	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
-	[ComImport]
-	public interface IMPersist
-	{
-		[DispId(1)]
-		void PersistSaveToFile([In][MarshalAs(UnmanagedType.BStr)] string _bsObject, [In][MarshalAs(UnmanagedType.BStr)] string _bsFileName, [In][MarshalAs(UnmanagedType.BStr)] string _bsSaveParam);
-
-		[DispId(2)]
-		void PersistSaveToString([In][MarshalAs(UnmanagedType.BStr)] string _bsObject, [MarshalAs(UnmanagedType.BStr)] out string _pbsXMLDesc, [In][MarshalAs(UnmanagedType.BStr)] string _bsSaveParam);
-
-		[DispId(3)]
-		void PersistLoad([In][MarshalAs(UnmanagedType.BStr)] string _bsObject, [In][MarshalAs(UnmanagedType.BStr)] string _bsXMLDescOrFile, [In][MarshalAs(UnmanagedType.BStr)] string _bsLoadParam);
 	}
 
 	[Guid("ccd8bf6a-540b-41b0-9a1e-9fc5e1635c0c")]
@@ -598,19 +497,55 @@ namespace MPLATFORMLib
 		void SourceFrameGetEx([In][Out][MarshalAs(UnmanagedType.I8)] ref long _pllReaderID, [In] long _rtMaxWait, [MarshalAs(UnmanagedType.Interface)] out MFrame _ppFrame, [In] eFrameGetFlags _eGetType);
 	}
 
-	public enum eFrameGetFlags
-	{
-		eMFrameGetFlags_Default,
-		eMFrameGetFlags_Priority,
-		eMFrameGetFlags_Video,
-		eMFrameGetFlags_Audio
-	}
-
 	[CoClass(typeof(MComposerClass))]
 	[Guid("f89ec13c-0df8-11d5-8cfe-00c04f8ef8e8")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	public interface MComposer : IMObject, IMEvents_Event, IMFormat, IMStreams, IMFile, IMProps, IMPreview, IMPlugins, IMPersist, IMAudio, IMScenes, IMElements, IMSource, IMEventsEvent_Event, IMEventsFrame_Event
+	{
+	}
+
+	public interface MElement
+	{
+	}
+
+	public interface MFile : IMFile, IMEvents_Event, IMFormat, IMObject, IMProps, IMPreview, IMPlugins, IMPersist, IMAudio, IMSource, IMEventsEvent_Event, IMEventsFrame_Event
+	{
+	}
+
+	public interface MLive : IMDevice, IMEvents_Event, IMFormat, IMObject, IMProps, IMPreview, IMPlugins, IMPersist, IMAudio, IMDeckControl, IMSource, IMEventsEvent_Event, IMEventsFrame_Event
+	{
+	}
+
+	public interface MPlaylist : IMPlaylist, IMEvents_Event, IMFormat, IMObject, IMFile, IMScheduler, IMProps, IMPreview, IMPlugins, IMPersist, IMAudio, IMSource, IMEventsEvent_Event, IMEventsFrame_Event
+	{
+	}
+
+	public interface MMixer : IMObject, IMEventsEvent_Event, IMFormat, IMStreams, IMFile, IMProps, IMPreview, IMPlugins, IMPersist, IMAudio, IMScenes, IMElements, IMSource, IMEventsFrame_Event, IMEvents_Event
+	{
+	}
+
+	public interface MRenderer : IMDevice, IMEvents_Event, IMObject, IMFormat, IMProps, IMPlugins, IMPersist, IMAudio, IMSenders, IMReceiver, IMEventsEvent_Event, IMEventsFrame_Event
+	{
+	}
+
+	public interface MSenders : IMSenders
+	{
+	}
+
+	public interface MWriter : IMWriter, IMEvents_Event, IMConfig, IMObject, IMFormat, IMProps, IMPlugins, IMPersist, IMAudio, IMSenders, IMReceiver, IMScheduler, IMEventsEvent_Event, IMEventsFrame_Event
+	{
+	}
+
+	public interface MFrames : IMFrames, IMFFactory, IMFConfig
+	{
+	}
+
+	public interface MFactory : IMFactory, IMFrames, IMFFactory, IMFBuffersAllocator, IMFSideData, IMFCreator
+	{
+	}
+
+	public interface MFFactory : IMFFactory, IMFProcess, IMFBuffersAllocator, IMFSideData, IMSenders, IMFCreator, IMFProps, IMProps, IMFConfig
 	{
 	}
 }

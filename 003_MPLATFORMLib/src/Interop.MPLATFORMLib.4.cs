@@ -371,5 +371,68 @@ namespace MPLATFORMLib
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IMFFrame.MFLoadFromStream([In()] [MarshalAs(UnmanagedType.Interface)] IStream _pStream, [In()] eMFrameClone _eLoadType);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.FrameAlloc([In()] int _lWidth, [In()] int _lHeight, [In()] eMFrameType _eMFrameType);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.FrameAllocBuffer([In()] int _lSize);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.FrameResetStruct();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.FrameDataCopyFrom([In()] System.IntPtr _lpPointerSource, [In()] int _lBufSize);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.MFrameCopy([In()][MarshalAs(UnmanagedType.Interface)] MFrame _pFrameSource);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.MFrameClear();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.MFrameBoundsSet([In()] int _lBoundsLeft, [In()] int _lBoundsTop, [In()] int _lBoundsRight, [In()] int _lBoundsBottom);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.MFrameBoundsGet(out int _plBoundsLeft, out int _plBoundsTop, out int _plBoundsRight, out int _plBoundsBottom);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.MFrameFlagsGet(out int _plFlags);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.VideoInfoGet([MarshalAs(UnmanagedType.I8)] out long _pllMerit, [MarshalAs(UnmanagedType.I8)] out long _pllClockTicksPerFrame, out int _plWidth, out int _plHeight, out int _plLinePitch, out int _plBitsPerPixel, out int _plBufferSize, out int _plBytesValid, out eMColorSpace _pColorSpace, out int _pnImageOrientation, out int _pnPixelAspectRatio, out int _pbInterlaced, out long _pllStride, out int _pbCompressed, out byte _ppFourCCCode);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.VideoInfoSetPartial([MarshalAs(UnmanagedType.I8)] [In()] long _llMerit, [MarshalAs(UnmanagedType.I8)] [In()] long _llClockTicksPerFrame, [In()] int _lWidth, [In()] int _lHeight, [In()] int _lLinePitch, [In()] int _lBitsPerPixel, [In()] int _lBufferSize, [In()] int _lBytesValid, [In()] eMColorSpace _eColorSpace);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.VideoInfoSet([MarshalAs(UnmanagedType.I8)] [In()] long _llMerit, [MarshalAs(UnmanagedType.I8)] [In()] long _llClockTicksPerFrame, [In()] int _lWidth, [In()] int _lHeight, [In()] int _lLinePitch, [In()] int _lBitsPerPixel, [In()] int _lBufferSize, [In()] int _lBytesValid, [In()] eMColorSpace _pColorSpace, [In()] int _nImageOrientation, [In()] int _nPixelAspectRatio, [In()] int _bInterlaced, [In()] long _llStride, [In()] int _bCompressed, [In()] System.IntPtr _lpFourCCCode);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.AudioInfoGet(out int _plSampleRate, out int _plSampleCount, out int _plChannels, out int _plBits, out int _plBufLength, out int _bSigned, out int _bUnsigned, out int _plBlockAlign, out int _bBigEndian, out int _plBitsPerSecond, out int _plCompression);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.AudioInfoSetPartial([In()] int _lSampleRate, [In()] int _lChannels, [In()] int _lBits, [In()] int _lBufLength, [In()] int _lSampleCount, [In()] int _bSigned, [In()] int _bUnsigned);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.AudioInfoSet([In()] int _lSampleRate, [In()] int _lChannels, [In()] int _lBits, [In()] int _lBufLength, [In()] int _lSampleCount, [In()] int _bSigned, [In()] int _bUnsigned, [In()] int _lBlockAlign, [In()] int _bBigEndian, [In()] int _lBitsPerSecond, [In()] int _lCompression);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.DataGetBuffer(out System.IntPtr _pFrameBufPointer, out int _pnFrameBufSize, out int _pnFrameBufSizeUsed);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.DataSetBuffer([In()] System.IntPtr _lpData, [In()] int _lDataSize);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.DataSetBufferSizeUsed([In()] int _nFrameBufSizeUsed);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.TimecodeSet([In()] ref M_TIMECODE _ptc);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.TimecodeGet(out M_TIMECODE _ptc);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void MFrame.TimecodeGetString([MarshalAs(UnmanagedType.BStr)] [In()] string _bsFormat, [MarshalAs(UnmanagedType.BStr)] out string _pbsTC, out int _pbTCSpecified);
     }
 }

@@ -2,6 +2,22 @@ namespace MPLATFORMLib
 {
     using System.Runtime.InteropServices;
 
+    public struct LUFS_METERS
+    {
+    }
+
+    public struct MF_FRAME_INFO
+    {
+    }
+
+    public struct MF_RECT
+    {
+    }
+
+    public struct MF_VID_PTR
+    {
+    }
+
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
     public struct M_ANC_DATA
     {
@@ -1387,5 +1403,105 @@ namespace MPLATFORMLib
         eMUT_Update = 1,
 
         eMUT_ClearDest = 2,
+    }
+
+    /// <summary>
+    /// eMVideoFormat values name the MPlatform SDK video formats.
+    /// </summary>
+    public enum eMVideoFormat
+    {
+        eMVF_Custom = 0,
+
+        eMVF_NTSC = 1,
+
+        eMVF_NTSC_2398 = 2,
+
+        eMVF_NTSC_16x9 = 3,
+
+        eMVF_PAL = 4,
+
+        eMVF_PAL_16x9 = 5,
+
+        eMVF_HD720_50p = 6,
+
+        eMVF_HD720_5994p = 7,
+
+        eMVF_HD720_60p = 8,
+
+        eMVF_HD1080_2398p = 9,
+
+        eMVF_HD1080_24p = 10,
+
+        eMVF_HD1080_25p = 11,
+
+        eMVF_HD1080_2997p = 12,
+
+        eMVF_HD1080_30p = 13,
+
+        eMVF_HD1080_50i = 14,
+
+        eMVF_HD1080_5994i = 15,
+
+        eMVF_HD1080_60i = 16,
+
+        eMVF_HD1080_50p = 17,
+
+        eMVF_HD1080_5994p = 18,
+
+        eMVF_HD1080_60p = 19,
+
+        eMVF_2K_DCI_2398p = 20,
+
+        eMVF_2K_DCI_24p = 21,
+
+        eMVF_2K_DCI_25p = 22,
+
+        eMVF_2K_DCI_50p = 23,
+
+        eMVF_2K_DCI_5994p = 24,
+
+        eMVF_2K_DCI_60p = 25,
+
+        eMVF_2K_2398p = 26,
+
+        eMVF_2K_24p = 27,
+
+        eMVF_2K_25p = 28,
+
+        eMVF_4K_UHD_50i = 29,
+
+        eMVF_4K_UHD_5994i = 30,
+
+        eMVF_4K_UHD_60i = 31,
+
+        eMVF_4K_UHD_2398p = 32,
+
+        eMVF_4K_UHD_24p = 33,
+
+        eMVF_4K_UHD_25p = 34,
+
+        eMVF_4K_UHD_2997p = 35,
+
+        eMVF_4K_UHD_30p = 36,
+
+        eMVF_4K_DCI_2398p = 37,
+
+        eMVF_4K_DCI_24p = 38,
+
+        eMVF_4K_DCI_25p = 39,
+
+        eMVF_4K_UHD_50p = 40,
+
+        eMVF_4K_UHD_5994p = 41,
+
+        eMVF_4K_UHD_60p = 42,
+
+        eMVF_4K_DCI_50p = 43,
+
+        eMVF_4K_DCI_5994p = 44,
+
+        eMVF_4K_DCI_60p = 45,
+
+        eMVF_Disabled = 46,
     }
 }

@@ -105,4 +105,50 @@ namespace MPLATFORMLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         void MFFrameCreateFromFields([In] ref M_AV_PROPS _pAVProps, [In][MarshalAs(UnmanagedType.IUnknown)] object _pFirstField, [In][MarshalAs(UnmanagedType.IUnknown)] object _pSecondField, [In] int _lAudioSamples, [In] long _lpAudio, [MarshalAs(UnmanagedType.Interface)] out IMFFrame _ppFrame, [In][MarshalAs(UnmanagedType.BStr)] string _bsPropsList);
     }
+
+    public interface IMFFrameGPU
+    {
+    }
+
+    public interface IMFPacket
+    {
+    }
+
+    public interface IMFProcess
+    {
+    }
+
+    public interface IMFProps
+    {
+    }
+
+    public interface IMFSideData
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void MFDataGetByIndex([In] int _nIndex, [MarshalAs(UnmanagedType.BStr)] out string _pbsDataID, out int _pcbANCData, out long _ppbANCData);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void MFDataGet([In][MarshalAs(UnmanagedType.BStr)] string _bsDataID, out int _pcbANCData, out long _ppbANCData);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void MFDataSet([In][MarshalAs(UnmanagedType.BStr)] string _bsDataID, [In] int _cbANCData, [In] long _pbANCData);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void MFObjGetByIndex([In] int _nIndex, [MarshalAs(UnmanagedType.BStr)] out string _pbsObjID, [MarshalAs(UnmanagedType.IUnknown)] out object _ppObj, [In] int _bMakeFrameLocal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void MFObjGet([In][MarshalAs(UnmanagedType.BStr)] string _bsObjID, [MarshalAs(UnmanagedType.IUnknown)] out object _ppObj, [In] int _bMakeFrameLocal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void MFObjSet([In][MarshalAs(UnmanagedType.BStr)] string _bsObjID, [In][MarshalAs(UnmanagedType.IUnknown)] object _pObj);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void MFStrGetByIndex([In] int _nIndex, [MarshalAs(UnmanagedType.BStr)] out string _pbsStrID, [MarshalAs(UnmanagedType.BStr)] out string _pbsString);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void MFStrGet([In][MarshalAs(UnmanagedType.BStr)] string _bsStrID, [MarshalAs(UnmanagedType.BStr)] out string _pbsString);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void MFStrSet([In][MarshalAs(UnmanagedType.BStr)] string _bsStrID, [In][MarshalAs(UnmanagedType.BStr)] string _bsString);
+    }
 }
