@@ -253,6 +253,9 @@ namespace HDVSOURCELib {
         void RemoteQueryService([System.Runtime.InteropServices.InAttribute()] ref System.Guid guidService, [System.Runtime.InteropServices.InAttribute()] ref System.Guid riid, [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)] out object ppvObject);
     }
 
+    public struct DV_STREAM_INFO {
+    }
+    
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8)]
     public struct MGO_INFO {
         
@@ -376,5 +379,17 @@ namespace HDVSOURCELib {
         eDVM_Camera = 1,
 
         eDVM_Player = 2,
+    }
+
+    public enum eDVSystem {
+    }
+
+    public enum eHDMode {
+    }
+
+    public enum eMGDeviceCommand {
+    }
+
+    public enum eSDMode {
     }
 }
