@@ -29,4 +29,12 @@ namespace MGDECKLINKLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         void set_KeyingInput([In] eMGDeckLinkVidInput _eVidInput, [In] eMGDeckLinkAudInput _eAudInput);
     }
+
+    public enum eMGDeckLinkAudInput
+    {
+    }
+
+    public enum eMGDeckLinkVidInput
+    {
+    }
 }

@@ -61,4 +61,37 @@ namespace MGDECKLINKLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         void IsLiveMode([Out] out int _pbEnable);
     }
+
+    [ComImport, Guid("0BE3968B-4C6F-4389-B768-FFC4694A7D15"), CoClass(typeof(CoDeckLinkSinkClass))]
+    public interface CoDeckLinkSink : IMGDeckLinkSink, IMGEvents_Event
+    {
+    }
+
+    public interface IMLDLRenderer
+    {
+    }
+
+    public interface IMLDLCallback
+    {
+    }
+
+    public enum eMGDeckLinkAudio
+    {
+    }
+
+    public enum eMGDeckLinkDownConversion
+    {
+    }
+
+    public enum eMGDeckLinkGenlockStatus
+    {
+    }
+
+    public enum eMLDL_TimeCodeFormat
+    {
+    }
+
+    public enum eMLDL_TimeCodeSource
+    {
+    }
 }

@@ -47,4 +47,9 @@ namespace MGDECKLINKLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RegisterAVSources([In] int _bRegister, [MarshalAs(UnmanagedType.BStr), In] string _bsPrefix);
     }
+
+    [ComImport, Guid("DB5074E6-0838-4325-92A0-91F037AF3227"), CoClass(typeof(CoDeckLinkSourceClass))]
+    public interface CoDeckLinkSource : IMGDeckLinkSource, IMGEvents_Event
+    {
+    }
 }
