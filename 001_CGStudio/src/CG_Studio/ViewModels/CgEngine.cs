@@ -1,4 +1,3 @@
-using MControls;
 using MPLATFORMLib;
 using System;
 using System.Collections.Generic;
