@@ -350,6 +350,9 @@ namespace MPLATFORMLib
 
 		[DispId(8)]
 		void PreviewIsEnabled([In][MarshalAs(UnmanagedType.BStr)] string _bsChannelID, out int _pbEnabledAudio, out int _pbEnabledVideo);
+
+		[DispId(9)]
+		void PreviewWindowSetVB6([In][MarshalAs(UnmanagedType.BStr)] string _bsChannelID, [In] int _hWndParent);
 	}
 
 	[Guid("908ddc74-d223-47c8-aefb-459e233a6f7f")]
@@ -486,6 +489,9 @@ namespace MPLATFORMLib
 	{
 		[DispId(1)]
 		void SourceFrameGet([In] long _rtMaxWait, [MarshalAs(UnmanagedType.Interface)] out MFrame _ppFrame, [In] int _nFlags);
+
+		[DispId(2)]
+		void SourceFrameGetEx([In][Out][MarshalAs(UnmanagedType.I8)] ref long _pllReaderID, [In] long _rtMaxWait, [MarshalAs(UnmanagedType.Interface)] out MFrame _ppFrame, [In] eFrameGetFlags _eGetType);
 	}
 
 	[Guid("13baf110-cbc8-49e3-bb14-acf64c84e823")]
