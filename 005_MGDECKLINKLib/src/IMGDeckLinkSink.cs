@@ -69,6 +69,18 @@ namespace MGDECKLINKLib
 
     public interface IMLDLRenderer
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetTimecodeSource([In] eMLDL_TimeCodeSource _eSource, [In] eMLDL_TimeCodeFormat _eFormat, [In] int _bDropFrame, [In, MarshalAs(UnmanagedType.Interface)] IMLDLCallback _pCallback, [In] long _llCookie);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetTimecodeSource(out eMLDL_TimeCodeSource _peSource, out eMLDL_TimeCodeFormat _peFormat, out int _pbDropFrame, [MarshalAs(UnmanagedType.Interface)] out IMLDLCallback _ppCallback, out long _pllCookie);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetVANCCallback([In, MarshalAs(UnmanagedType.Interface)] IMLDLCallback _pCallback, [In] int _nLine, [In] long _llCookie);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void ResetVANCCallback();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetVANCLine([In] int _nLine, [In] uint _cbRawData, [In] ref byte _pbRawData);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void ResetVANCLine([In] int _nLine);
     }
 
     public interface IMLDLCallback

@@ -8,7 +8,8 @@ namespace CGStudio.Tests
 {
     public class ComClassTests
     {
-        public static TheoryData<Type> InteropAssemblies => new TheoryData<Type> { typeof(MFileClass) };
+        public static TheoryData<Type> InteropAssemblies =>
+            new TheoryData<Type> { typeof(MFileClass), typeof(MGPLAYOUTLib.CoMGPlayerClass), typeof(MGDECKLINKLib.CoDeckLinkSinkClass) };
 
         [Theory]
         [MemberData(nameof(InteropAssemblies))]
@@ -22,7 +23,7 @@ namespace CGStudio.Tests
                 where !targets.Contains(method)
                 select type.Name + "." + method.Name;
 
-            Assert.True(!unreachable.Any(), "No interface member: " + string.Join(", ", unreachable));
+            Assert.False(unreachable.Any(), "No interface member: " + string.Join(", ", unreachable));
         }
     }
 }
