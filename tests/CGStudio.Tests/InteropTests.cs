@@ -15,13 +15,13 @@ namespace CGStudio.Tests
         [MemberData(nameof(InteropAssemblies))]
         public void EveryComClassMemberImplementsAnInterfaceMember(Type typeInAssembly)
         {
-            var unreachable =
+            var unreachable = (
                 from type in typeInAssembly.Assembly.GetTypes()
                 where type.IsClass && type.IsImport
                 let targets = type.GetInterfaces().SelectMany(i => type.GetInterfaceMap(i).TargetMethods).ToList()
                 from method in type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
                 where !targets.Contains(method)
-                select type.Name + "." + method.Name;
+                select type.Name + "." + method.Name).ToList();
 
             Assert.False(unreachable.Any(), "No interface member: " + string.Join(", ", unreachable));
         }
