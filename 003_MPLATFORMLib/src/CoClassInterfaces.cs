@@ -53,7 +53,7 @@ namespace MPLATFORMLib
 	}
 
 	[Guid("9ce4fa80-02c0-11d4-8c4f-00c04f8ef8e8")]
-	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface MItem
 	{
@@ -65,7 +65,7 @@ namespace MPLATFORMLib
 	}
 
 	[Guid("523ff188-9d64-401f-ba21-655b5a64ea9c")]
-	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMStreams
 	{
@@ -98,7 +98,7 @@ namespace MPLATFORMLib
 	}
 
 	[Guid("e7e49840-f69f-45cd-9adb-f05a5ebcdf68")]
-	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface MFrame
 	{
@@ -206,7 +206,7 @@ namespace MPLATFORMLib
 	}
 
 	[Guid("cb663339-6428-11d4-902a-00c04f8eeef8")]
-	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMFile
 	{
@@ -266,7 +266,7 @@ namespace MPLATFORMLib
 	}
 
 	[Guid("ad5d1284-8e00-4366-9894-8f0b232bea5a")]
-	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMAVInOutFileTC
 	{
@@ -287,7 +287,7 @@ namespace MPLATFORMLib
 	}
 
 	[Guid("7db7b421-8141-11d4-a35a-0090275603e2")]
-	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMProps
 	{
@@ -365,7 +365,7 @@ namespace MPLATFORMLib
 	}
 
 	[Guid("170b6995-6f24-11d4-8cb5-00c04f719730")]
-	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMPlugins
 	{
@@ -425,7 +425,7 @@ namespace MPLATFORMLib
 	}
 
 	[Guid("b2eacb61-661c-11d4-8c29-00c04f8ef8e8")]
-	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMAudioTrack
 	{
@@ -462,7 +462,7 @@ namespace MPLATFORMLib
 	}
 
 	[Guid("3ae8b542-61cf-11d4-8c28-00c04f8ef8e8")]
-	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMElements
 	{

@@ -3,8 +3,8 @@ namespace MPLATFORMLib {
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("34CE4E46-20ED-4811-A3A2-80738A171F20")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("MPLATFORMLib.IMEvents\0MPLATFORMLib.IMEventsEvent\0MPLATFORMLib.IMEventsFrame\0" +
         "\0")]
     public class MItemClass : IMItem, MPLATFORMLib.MItem, MPLATFORMLib.IMEvents_Event, IMProps, IMFile, IMFormat, IMBreaks, IMAudio, IMPlugins, IMPlaylist, IMDevice, IMObject, IMPreview, IMDeckControl, IMPersist, IMEventsEvent_Event, IMEventsFrame_Event {

@@ -4,9 +4,9 @@ using System.Runtime.InteropServices;
 
 namespace MPLATFORMLib
 {
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("34CE4E64-20ED-4811-A3A2-80738A171F20")]
-	[TypeLibType((short) 2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComSourceInterfaces("MPLATFORMLib.IMEventsEvent\0MPLATFORMLib.IMEventsFrame\0MPLATFORMLib.IMEvents\0\0")]
 	[ComImport]
 	public class MMixerClass : IMObject, MMixer, IMEventsEvent_Event, IMFormat, IMStreams, IMFile, IMProps, IMPreview, IMPlugins, IMPersist, IMAudio, IMScenes, IMElements, IMSource, IMEventsFrame_Event, IMEvents_Event

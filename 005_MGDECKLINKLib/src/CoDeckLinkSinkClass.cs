@@ -5,7 +5,7 @@ namespace MGDECKLINKLib
     using System.Runtime.InteropServices;
     using IServiceProvider = MGPLAYOUTLib.IServiceProvider;
 
-    [ComImport, ClassInterface((short) 0), ComSourceInterfaces("MGDECKLINKLib.IMGEvents\0\0"), Guid("FA84A437-1CB7-4623-8FFD-E1D35A0E6228"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("MGDECKLINKLib.IMGEvents\0\0"), Guid("FA84A437-1CB7-4623-8FFD-E1D35A0E6228"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CoDeckLinkSinkClass : IMGDeckLinkSink, CoDeckLinkSink, IMGEvents_Event, IMGObject, IMGDeviceConfig, IMGDeviceControl, IMGPreview, IMGPlugins, IMGAudio, IMGVideo, IMGQuality, IMGDeckLinkKeyer, IMGObjectGraph, IServiceProvider, IMGObject_I, IMLDLRenderer
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

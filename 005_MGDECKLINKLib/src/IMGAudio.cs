@@ -3,7 +3,7 @@ namespace MGDECKLINKLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("4D4C7990-473F-4AD5-A5C2-428FE0C8E03E"), InterfaceType((short) 1)]
+    [ComImport, Guid("4D4C7990-473F-4AD5-A5C2-428FE0C8E03E"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMGAudio
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

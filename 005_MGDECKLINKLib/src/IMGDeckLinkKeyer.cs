@@ -3,7 +3,7 @@ namespace MGDECKLINKLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("0BE3968C-4C6F-4389-B768-FFC4694A7D15"), ComImport, InterfaceType((short) 1)]
+    [Guid("0BE3968C-4C6F-4389-B768-FFC4694A7D15"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMGDeckLinkKeyer
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace MGDECKLINKLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("0BE3968B-4C6F-4389-B768-FFC4694A7D15"), InterfaceType((short) 1)]
+    [ComImport, Guid("0BE3968B-4C6F-4389-B768-FFC4694A7D15"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMGDeckLinkSink : IMGDeviceConfig
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace MGDECKLINKLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("DB5074E6-0838-4325-92A0-91F037AF3227"), InterfaceType((short) 1)]
+    [ComImport, Guid("DB5074E6-0838-4325-92A0-91F037AF3227"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMGDeckLinkSource : IMGDeviceConfig
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace MGDECKLINKLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("4D4C7950-473F-4AD5-A5C2-428FE0C8E03E"), InterfaceType((short) 1), ComImport]
+    [Guid("4D4C7950-473F-4AD5-A5C2-428FE0C8E03E"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
     public interface IMGDeviceConfig
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace MGDECKLINKLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [InterfaceType((short) 1), Guid("4D4C7970-473F-4AD5-A5C2-428FE0C8E03E"), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("4D4C7970-473F-4AD5-A5C2-428FE0C8E03E"), ComImport]
     public interface IMGDeviceControl
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
