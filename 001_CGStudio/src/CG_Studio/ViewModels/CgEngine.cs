@@ -10,13 +10,13 @@ namespace CG_Studio.ViewModels
         public static List<string> GetVideoFormats(IMFormat mainObject)
         {
             List<string> formats = new List<string>();
-            int formatSet;
+            int formatCount;
 
-            mainObject.FormatVideoGetCount(eMFormatType.eMFT_Convert, out formatSet);
+            mainObject.FormatVideoGetCount(eMFormatType.eMFT_Convert, out formatCount);
 
-            if (formatSet > 0)
+            if (formatCount > 0)
             {
-                for (var i = 0; i < formatSet; i++)
+                for (var i = 0; i < formatCount; i++)
                 {
                     M_VID_PROPS videoProps;
                     string discription;
